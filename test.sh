@@ -16,5 +16,6 @@ for n in $names; do
   if [[ $n == q* ]]; then check "Question ${n#q}: $n &amp; &quot;co&quot;<br />"; else check "$n &amp; &quot;co&quot;<br />"; fi
 done
 check "Question 5: <br />"
+[[ $(wc -w <<< $names) == 22 ]] || { failed=$((failed + 1)); echo "form fields missing"; }
 echo "$passed passed, $failed failed"
 ((failed == 0))
